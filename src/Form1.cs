@@ -274,6 +274,183 @@ ComboBox1.SelectedIndex = 0;
 ComboBox4.SelectedIndex = 5;
 }
 
+private void Button2_Click(object sender, EventArgs e)
+{
+// Preview starts the preview timer of the method picked in ComboBox3; "Select Method" starts nothing.
+ListBox2.Items.Clear();
+i = 0;
+if (ComboBox3.SelectedIndex == 0)
+{
+Timer1.Start();
+}
+else if (ComboBox3.SelectedIndex == 1)
+{
+AddNumber.Start();
+}
+else if (ComboBox3.SelectedIndex == 2)
+{
+AllCapitalPreview.Start();
+}
+else if (ComboBox3.SelectedIndex == 3)
+{
+AllSmallPreview.Start();
+}
+}
+
+private void Button3_Click(object sender, EventArgs e)
+{
+// Rename goes from the last entry to the first, so what lies inside a folder is renamed before the
+// folder itself.
+x = ListBox1.Items.Count - 1;
+if (ComboBox3.SelectedIndex == 0)
+{
+Timer2.Start();
+}
+else if (ComboBox3.SelectedIndex == 1)
+{
+AddNumberRename.Start();
+}
+else if (ComboBox3.SelectedIndex == 2)
+{
+AllCapitalRename.Start();
+}
+else if (ComboBox3.SelectedIndex == 3)
+{
+AllSmallRename.Start();
+}
+}
+
+private void ListBox1_SelectedIndexChanged(object sender, EventArgs e)
+{
+// The right list shows the previewed name of the selected entry, when it has one.
+if (ListBox1.SelectedIndex < ListBox2.Items.Count)
+{
+ListBox2.SelectedIndex = ListBox1.SelectedIndex;
+}
+}
+
+private void Timer1_Tick(object sender, EventArgs e)
+{
+PreviewNext(Timer1, 0);
+}
+
+private void Timer2_Tick(object sender, EventArgs e)
+{
+RenameNext(Timer2, 0);
+}
+
+private void AddNumber_Tick(object sender, EventArgs e)
+{
+PreviewNext(AddNumber, 1);
+}
+
+private void AddNumberRename_Tick(object sender, EventArgs e)
+{
+RenameNext(AddNumberRename, 1);
+}
+
+private void AllCapitalPreview_Tick(object sender, EventArgs e)
+{
+PreviewNext(AllCapitalPreview, 2);
+}
+
+private void AllCapitalRename_Tick(object sender, EventArgs e)
+{
+RenameNext(AllCapitalRename, 2);
+}
+
+private void AllSmallPreview_Tick(object sender, EventArgs e)
+{
+PreviewNext(AllSmallPreview, 3);
+}
+
+private void AllSmallRename_Tick(object sender, EventArgs e)
+{
+RenameNext(AllSmallRename, 3);
+}
+
+/// <summary>
+/// The new name of the entry at index, made from the last part of its path. Method 0 drops the digits
+/// before the extension, 1 puts the position from 1 and a space in front, 2 makes all capital and 3 all
+/// small; the Add Extension text is then appended as typed.
+/// </summary>
+private string NewName(int index, int method)
+{
+path = ListBox1.Items[index].ToString();
+g = System.IO.Path.GetFileName(path);
+if (method == 0)
+{
+re = System.IO.Path.GetExtension(g);
+r = System.Text.RegularExpressions.Regex.Replace(System.IO.Path.GetFileNameWithoutExtension(g), "[0-9]", "") + re;
+}
+else if (method == 1)
+{
+r = Conversions.ToString(index + 1) + " " + g;
+}
+else if (method == 2)
+{
+r = g.ToUpper();
+}
+else
+{
+r = g.ToLower();
+}
+r = r + TextBox2.Text;
+return r;
+}
+
+// Each tick adds the new name of the next entry to the right list; after the last one Rename is enabled.
+private void PreviewNext(Timer timer, int method)
+{
+if (i < ListBox1.Items.Count)
+{
+ListBox2.Items.Add(NewName(i, method));
+i = i + 1;
+if (i == ListBox1.Items.Count)
+{
+timer.Stop();
+Button3.Enabled = true;
+}
+}
+else
+{
+timer.Stop();
+}
+}
+
+// Each tick renames one entry on disk, going back from the last. The timer waits while a refused rename
+// is reported, so no entry is tried twice, and starts again while entries are left.
+private void RenameNext(Timer timer, int method)
+{
+timer.Stop();
+if (x >= 0 && x < ListBox1.Items.Count)
+{
+if (Operators.CompareString(NewName(x, method), g, false) != 0)
+{
+try
+{
+if (Folder_Renamer.My.MyProject.Computer.FileSystem.DirectoryExists(path))
+{
+Folder_Renamer.My.MyProject.Computer.FileSystem.RenameDirectory(path, r);
+}
+else
+{
+Folder_Renamer.My.MyProject.Computer.FileSystem.RenameFile(path, r);
+}
+}
+catch (Exception ex)
+{
+Interaction.MsgBox(ex.Message, Microsoft.VisualBasic.MsgBoxStyle.Exclamation, null);
+}
+}
+x = x - 1;
+if (x >= 0)
+{
+timer.Start();
+}
+}
+}
+
 private void Button6_Click(object sender, EventArgs e)
 {
 Button7.Enabled = false;
