@@ -103,7 +103,7 @@ namespace Folder_Renamer.Tests
 
 		static string[] Items(ListBox list) => list.Items.Cast<object>().Select(item => item.ToString()).ToArray();
 
-		string[] Sorted(IEnumerable<string> paths) => paths.Select(path => path.Substring(root.Length + 1).Replace('\\', '/')).OrderBy(path => path, StringComparer.Ordinal).ToArray();
+		string[] Sorted(IEnumerable<string> paths) => paths.Select(path => path.Substring(root.Length + 1)).OrderBy(path => path, StringComparer.Ordinal).ToArray();
 
 		System.Windows.Forms.Timer[] Timers => new[] { form.Timer1, form.Timer2, form.AddNumber, form.AddNumberRename, form.AllCapitalPreview, form.AllCapitalRename, form.AllSmallPreview, form.AllSmallRename };
 
