@@ -35,11 +35,8 @@ namespace Folder_Renamer
 			FolderBrowserDialog1.ShowDialog();
 			// An empty SelectedPath means no folder was chosen or the dialog was cancelled, so the
 			// filter controls stay disabled.
-			if (Operators.CompareString(FolderBrowserDialog1.SelectedPath, "", false) == 0)
+			if (Operators.CompareString(FolderBrowserDialog1.SelectedPath, "", false) != 0)
 			{
-			}
-else
-{
 Button7.Enabled = true;
 ComboBox1.Enabled = true;
 ComboBox2.Enabled = true;
