@@ -35,15 +35,15 @@ namespace Folder_Renamer
             ListBox1 = new System.Windows.Forms.ListBox();
             ListBox2 = new System.Windows.Forms.ListBox();
             FolderBrowserDialog1 = new System.Windows.Forms.FolderBrowserDialog();
-            Timer1 = new System.Windows.Forms.Timer(components);
-            Timer2 = new System.Windows.Forms.Timer(components);
+            RemoveDigitsPreview = new System.Windows.Forms.Timer(components);
+            RemoveDigitsRename = new System.Windows.Forms.Timer(components);
             Button5 = new System.Windows.Forms.Button();
             TextBox1 = new System.Windows.Forms.TextBox();
             Button7 = new System.Windows.Forms.Button();
             ComboBox1 = new System.Windows.Forms.ComboBox();
             ComboBox2 = new System.Windows.Forms.ComboBox();
             ComboBox3 = new System.Windows.Forms.ComboBox();
-            AddNumber = new System.Windows.Forms.Timer(components);
+            AddNumberPreview = new System.Windows.Forms.Timer(components);
             AddNumberRename = new System.Windows.Forms.Timer(components);
             AllCapitalPreview = new System.Windows.Forms.Timer(components);
             AllCapitalRename = new System.Windows.Forms.Timer(components);
@@ -115,13 +115,13 @@ namespace Folder_Renamer
             this.ListBox2.Size = new System.Drawing.Size(135, 160);
             this.ListBox2.TabIndex = 5;
             //
-            //Timer1
+            //RemoveDigitsPreview
             //
-            this.Timer1.Interval = 1000;
+            this.RemoveDigitsPreview.Interval = 1000;
             //
-            //Timer2
+            //RemoveDigitsRename
             //
-            this.Timer2.Interval = 1000;
+            this.RemoveDigitsRename.Interval = 1000;
             //
             //Button5
             //
@@ -196,9 +196,9 @@ namespace Folder_Renamer
             this.ComboBox3.TabIndex = 12;
             this.ComboBox3.Text = "Select Method";
             //
-            //AddNumber
+            //AddNumberPreview
             //
-            this.AddNumber.Interval = 1000;
+            this.AddNumberPreview.Interval = 1000;
             //
             //AddNumberRename
             //
@@ -450,43 +450,43 @@ namespace Folder_Renamer
                 _FolderBrowserDialog1 = value;
             }
         }
-        private System.Windows.Forms.Timer _Timer1;
+        private System.Windows.Forms.Timer _RemoveDigitsPreview;
 
-        internal virtual System.Windows.Forms.Timer Timer1
+        internal virtual System.Windows.Forms.Timer RemoveDigitsPreview
         {
             [global::System.Diagnostics.DebuggerNonUserCode()]
-            get { return _Timer1; }
+            get { return _RemoveDigitsPreview; }
             [global::System.Diagnostics.DebuggerNonUserCode(), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                if (_Timer1 != null)
+                if (_RemoveDigitsPreview != null)
                 {
-                    _Timer1.Tick -= Timer1_Tick;
+                    _RemoveDigitsPreview.Tick -= RemoveDigitsPreview_Tick;
                 }
-                _Timer1 = value;
-                if (_Timer1 != null)
+                _RemoveDigitsPreview = value;
+                if (_RemoveDigitsPreview != null)
                 {
-                    _Timer1.Tick += Timer1_Tick;
+                    _RemoveDigitsPreview.Tick += RemoveDigitsPreview_Tick;
                 }
             }
         }
-        private System.Windows.Forms.Timer _Timer2;
+        private System.Windows.Forms.Timer _RemoveDigitsRename;
 
-        internal virtual System.Windows.Forms.Timer Timer2
+        internal virtual System.Windows.Forms.Timer RemoveDigitsRename
         {
             [global::System.Diagnostics.DebuggerNonUserCode()]
-            get { return _Timer2; }
+            get { return _RemoveDigitsRename; }
             [global::System.Diagnostics.DebuggerNonUserCode(), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                if (_Timer2 != null)
+                if (_RemoveDigitsRename != null)
                 {
-                    _Timer2.Tick -= Timer2_Tick;
+                    _RemoveDigitsRename.Tick -= RemoveDigitsRename_Tick;
                 }
-                _Timer2 = value;
-                if (_Timer2 != null)
+                _RemoveDigitsRename = value;
+                if (_RemoveDigitsRename != null)
                 {
-                    _Timer2.Tick += Timer2_Tick;
+                    _RemoveDigitsRename.Tick += RemoveDigitsRename_Tick;
                 }
             }
         }
@@ -578,23 +578,23 @@ namespace Folder_Renamer
                 _ComboBox3 = value;
             }
         }
-        private System.Windows.Forms.Timer _AddNumber;
+        private System.Windows.Forms.Timer _AddNumberPreview;
 
-        internal virtual System.Windows.Forms.Timer AddNumber
+        internal virtual System.Windows.Forms.Timer AddNumberPreview
         {
             [global::System.Diagnostics.DebuggerNonUserCode()]
-            get { return _AddNumber; }
+            get { return _AddNumberPreview; }
             [global::System.Diagnostics.DebuggerNonUserCode(), System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                if (_AddNumber != null)
+                if (_AddNumberPreview != null)
                 {
-                    _AddNumber.Tick -= AddNumber_Tick;
+                    _AddNumberPreview.Tick -= AddNumberPreview_Tick;
                 }
-                _AddNumber = value;
-                if (_AddNumber != null)
+                _AddNumberPreview = value;
+                if (_AddNumberPreview != null)
                 {
-                    _AddNumber.Tick += AddNumber_Tick;
+                    _AddNumberPreview.Tick += AddNumberPreview_Tick;
                 }
             }
         }

@@ -138,9 +138,9 @@ private void ComboBox4_SelectedIndexChanged(object sender, EventArgs e)
 {
 if (ComboBox4.SelectedIndex == 0)
 {
-Timer1.Interval = 1000;
-Timer2.Interval = 1000;
-AddNumber.Interval = 1000;
+RemoveDigitsPreview.Interval = 1000;
+RemoveDigitsRename.Interval = 1000;
+AddNumberPreview.Interval = 1000;
 AddNumberRename.Interval = 1000;
 AllCapitalPreview.Interval = 1000;
 AllCapitalRename.Interval = 1000;
@@ -149,9 +149,9 @@ AllSmallRename.Interval = 1000;
 }
 if (ComboBox4.SelectedIndex == 1)
 {
-Timer1.Interval = 500;
-Timer2.Interval = 500;
-AddNumber.Interval = 500;
+RemoveDigitsPreview.Interval = 500;
+RemoveDigitsRename.Interval = 500;
+AddNumberPreview.Interval = 500;
 AddNumberRename.Interval = 500;
 AllCapitalPreview.Interval = 500;
 AllCapitalRename.Interval = 500;
@@ -160,9 +160,9 @@ AllSmallRename.Interval = 500;
 }
 if (ComboBox4.SelectedIndex == 2)
 {
-Timer1.Interval = 300;
-Timer2.Interval = 300;
-AddNumber.Interval = 300;
+RemoveDigitsPreview.Interval = 300;
+RemoveDigitsRename.Interval = 300;
+AddNumberPreview.Interval = 300;
 AddNumberRename.Interval = 300;
 AllCapitalPreview.Interval = 300;
 AllCapitalRename.Interval = 300;
@@ -171,9 +171,9 @@ AllSmallRename.Interval = 300;
 }
 if (ComboBox4.SelectedIndex == 3)
 {
-Timer1.Interval = 150;
-Timer2.Interval = 150;
-AddNumber.Interval = 150;
+RemoveDigitsPreview.Interval = 150;
+RemoveDigitsRename.Interval = 150;
+AddNumberPreview.Interval = 150;
 AddNumberRename.Interval = 150;
 AllCapitalPreview.Interval = 150;
 AllCapitalRename.Interval = 150;
@@ -182,9 +182,9 @@ AllSmallRename.Interval = 150;
 }
 if (ComboBox4.SelectedIndex == 4)
 {
-Timer1.Interval = 100;
-Timer2.Interval = 100;
-AddNumber.Interval = 100;
+RemoveDigitsPreview.Interval = 100;
+RemoveDigitsRename.Interval = 100;
+AddNumberPreview.Interval = 100;
 AddNumberRename.Interval = 100;
 AllCapitalPreview.Interval = 100;
 AllCapitalRename.Interval = 100;
@@ -193,9 +193,9 @@ AllSmallRename.Interval = 100;
 }
 if (ComboBox4.SelectedIndex == 5)
 {
-Timer1.Interval = 50;
-Timer2.Interval = 50;
-AddNumber.Interval = 50;
+RemoveDigitsPreview.Interval = 50;
+RemoveDigitsRename.Interval = 50;
+AddNumberPreview.Interval = 50;
 AddNumberRename.Interval = 50;
 AllCapitalPreview.Interval = 50;
 AllCapitalRename.Interval = 50;
@@ -204,9 +204,9 @@ AllSmallRename.Interval = 50;
 }
 if (ComboBox4.SelectedIndex == 6)
 {
-Timer1.Interval = 30;
-Timer2.Interval = 30;
-AddNumber.Interval = 30;
+RemoveDigitsPreview.Interval = 30;
+RemoveDigitsRename.Interval = 30;
+AddNumberPreview.Interval = 30;
 AddNumberRename.Interval = 30;
 AllCapitalPreview.Interval = 30;
 AllCapitalRename.Interval = 30;
@@ -215,9 +215,9 @@ AllSmallRename.Interval = 30;
 }
 if (ComboBox4.SelectedIndex == 7)
 {
-Timer1.Interval = 20;
-Timer2.Interval = 20;
-AddNumber.Interval = 20;
+RemoveDigitsPreview.Interval = 20;
+RemoveDigitsRename.Interval = 20;
+AddNumberPreview.Interval = 20;
 AddNumberRename.Interval = 20;
 AllCapitalPreview.Interval = 20;
 AllCapitalRename.Interval = 20;
@@ -226,9 +226,9 @@ AllSmallRename.Interval = 20;
 }
 if (ComboBox4.SelectedIndex == 8)
 {
-Timer1.Interval = 10;
-Timer2.Interval = 10;
-AddNumber.Interval = 10;
+RemoveDigitsPreview.Interval = 10;
+RemoveDigitsRename.Interval = 10;
+AddNumberPreview.Interval = 10;
 AddNumberRename.Interval = 10;
 AllCapitalPreview.Interval = 10;
 AllCapitalRename.Interval = 10;
@@ -238,9 +238,9 @@ AllSmallRename.Interval = 10;
 }
 if (ComboBox4.SelectedIndex == 9)
 {
-Timer1.Interval = 5;
-Timer2.Interval = 5;
-AddNumber.Interval = 5;
+RemoveDigitsPreview.Interval = 5;
+RemoveDigitsRename.Interval = 5;
+AddNumberPreview.Interval = 5;
 AddNumberRename.Interval = 5;
 AllCapitalPreview.Interval = 5;
 AllCapitalRename.Interval = 5;
@@ -250,9 +250,9 @@ AllSmallRename.Interval = 5;
 
 if (ComboBox4.SelectedIndex == 10)
 {
-Timer1.Interval = 1;
-Timer2.Interval = 1;
-AddNumber.Interval = 1;
+RemoveDigitsPreview.Interval = 1;
+RemoveDigitsRename.Interval = 1;
+AddNumberPreview.Interval = 1;
 AddNumberRename.Interval = 1;
 AllCapitalPreview.Interval = 1;
 AllCapitalRename.Interval = 1;
@@ -278,11 +278,11 @@ ListBox2.Items.Clear();
 i = 0;
 if (ComboBox3.SelectedIndex == 0)
 {
-Timer1.Start();
+RemoveDigitsPreview.Start();
 }
 else if (ComboBox3.SelectedIndex == 1)
 {
-AddNumber.Start();
+AddNumberPreview.Start();
 }
 else if (ComboBox3.SelectedIndex == 2)
 {
@@ -301,7 +301,7 @@ private void Button3_Click(object sender, EventArgs e)
 x = ListBox1.Items.Count - 1;
 if (ComboBox3.SelectedIndex == 0)
 {
-Timer2.Start();
+RemoveDigitsRename.Start();
 }
 else if (ComboBox3.SelectedIndex == 1)
 {
@@ -326,19 +326,19 @@ ListBox2.SelectedIndex = ListBox1.SelectedIndex;
 }
 }
 
-private void Timer1_Tick(object sender, EventArgs e)
+private void RemoveDigitsPreview_Tick(object sender, EventArgs e)
 {
-PreviewNext(Timer1, 0);
+PreviewNext(RemoveDigitsPreview, 0);
 }
 
-private void Timer2_Tick(object sender, EventArgs e)
+private void RemoveDigitsRename_Tick(object sender, EventArgs e)
 {
-RenameNext(Timer2, 0);
+RenameNext(RemoveDigitsRename, 0);
 }
 
-private void AddNumber_Tick(object sender, EventArgs e)
+private void AddNumberPreview_Tick(object sender, EventArgs e)
 {
-PreviewNext(AddNumber, 1);
+PreviewNext(AddNumberPreview, 1);
 }
 
 private void AddNumberRename_Tick(object sender, EventArgs e)

@@ -105,7 +105,7 @@ namespace Folder_Renamer.Tests
 
 		string[] Sorted(IEnumerable<string> paths) => paths.Select(path => path.Substring(root.Length + 1)).OrderBy(path => path, StringComparer.Ordinal).ToArray();
 
-		System.Windows.Forms.Timer[] Timers => new[] { form.Timer1, form.Timer2, form.AddNumber, form.AddNumberRename, form.AllCapitalPreview, form.AllCapitalRename, form.AllSmallPreview, form.AllSmallRename };
+		System.Windows.Forms.Timer[] Timers => new[] { form.RemoveDigitsPreview, form.RemoveDigitsRename, form.AddNumberPreview, form.AddNumberRename, form.AllCapitalPreview, form.AllCapitalRename, form.AllSmallPreview, form.AllSmallRename };
 
 		/// <summary>Previews with the method and gives each listed entry's own name with its previewed name.</summary>
 		Dictionary<string, string> Preview(int method)
@@ -186,7 +186,7 @@ namespace Folder_Renamer.Tests
 			form.ComboBox3.SelectedIndex = 1;
 			form.Button2.PerformClick();
 			form.Button6.PerformClick();
-			Pump(() => !form.AddNumber.Enabled);
+			Pump(() => !form.AddNumberPreview.Enabled);
 
 			Assert.Empty(form.ListBox1.Items);
 			Assert.Empty(form.ListBox2.Items);
@@ -226,7 +226,7 @@ namespace Folder_Renamer.Tests
 			Go(1, 1, "**", "Yes", "Yes");
 			Preview(0);
 			Click(form.Button3, "OK", "OK");
-			Pump(() => !form.Timer2.Enabled);
+			Pump(() => !form.RemoveDigitsRename.Enabled);
 
 			var onDisk = Directory.GetFileSystemEntries(root, "*", System.IO.SearchOption.AllDirectories);
 			Assert.Equal(new[] { "2024", "2024/x.txt", "Album", "Album/Disc", "Album/Disc/b.txt", "Album/song.txt", "Notes.txt", "track live.mp3", "track.mp3", "track1.mp3" }, Sorted(onDisk));
