@@ -24,10 +24,10 @@ namespace Folder_Renamer
 		private int ie;
 		private int ae;
 		private int x;
-		private string g;
-		private string r;
+		private string oldName;
+		private string newName;
 		private string d;
-		private string re;
+		private string extension;
 		private string path;
 
 		private void Button1_Click(object sender, EventArgs e)
@@ -374,26 +374,26 @@ RenameNext(AllSmallRename, 3);
 private string NewName(int index, int method)
 {
 path = ListBox1.Items[index].ToString();
-g = System.IO.Path.GetFileName(path);
+oldName = System.IO.Path.GetFileName(path);
 if (method == 0)
 {
-re = System.IO.Path.GetExtension(g);
-r = System.Text.RegularExpressions.Regex.Replace(System.IO.Path.GetFileNameWithoutExtension(g), "[0-9]", "") + re;
+extension = System.IO.Path.GetExtension(oldName);
+newName = System.Text.RegularExpressions.Regex.Replace(System.IO.Path.GetFileNameWithoutExtension(oldName), "[0-9]", "") + extension;
 }
 else if (method == 1)
 {
-r = Conversions.ToString(index + 1) + " " + g;
+newName = Conversions.ToString(index + 1) + " " + oldName;
 }
 else if (method == 2)
 {
-r = g.ToUpper();
+newName = oldName.ToUpper();
 }
 else
 {
-r = g.ToLower();
+newName = oldName.ToLower();
 }
-r = r + TextBox2.Text;
-return r;
+newName = newName + TextBox2.Text;
+return newName;
 }
 
 // Each tick adds the new name of the next entry to the right list; after the last one Rename is enabled.
@@ -422,17 +422,17 @@ private void RenameNext(Timer timer, int method)
 timer.Stop();
 if (x >= 0 && x < ListBox1.Items.Count)
 {
-if (Operators.CompareString(NewName(x, method), g, false) != 0)
+if (Operators.CompareString(NewName(x, method), oldName, false) != 0)
 {
 try
 {
 if (Folder_Renamer.My.MyProject.Computer.FileSystem.DirectoryExists(path))
 {
-Folder_Renamer.My.MyProject.Computer.FileSystem.RenameDirectory(path, r);
+Folder_Renamer.My.MyProject.Computer.FileSystem.RenameDirectory(path, newName);
 }
 else
 {
-Folder_Renamer.My.MyProject.Computer.FileSystem.RenameFile(path, r);
+Folder_Renamer.My.MyProject.Computer.FileSystem.RenameFile(path, newName);
 }
 }
 catch (Exception ex)
@@ -475,10 +475,10 @@ file = 0;
 ie = 0;
 ae = 0;
 x = 0;
-g = "";
-r = "";
+oldName = "";
+newName = "";
 d = "";
-re = "";
+extension = "";
 path = "";
 }}
 
